@@ -1,0 +1,336 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+
+namespace CESearch {
+    public partial class Form1 : Form {
+
+        /// <summary>
+        /// Null parts concatenate as empty, so a field left blank adds nothing to the query.
+        /// </summary>
+        private String s1 = "\"";
+        private String s2 = " OR ";
+        private String s3 = " -";
+        private String s4 = "  site:";
+        private String s5 = "  filetype:";
+        private String sp = "  ";
+
+        /// <summary>
+        /// The caret is placed at index 4, between the two dots, so the typed domain lands inside
+        /// the template.
+        /// </summary>
+        private String t1 = "www.." + ".com";
+        private String t2 = "www.." + ".net";
+        private String t3 = "www.." + ".org";
+        private String t4 = "www.." + ".gov";
+
+        private String t5 = ".com";
+        private String t6 = ".net";
+        private String t7 = "www.";
+        private String t8 = "en.wikipedia.org";
+
+        private String t9 = "microsoft.com";
+        private String t10 = "www.microsoft.com/downloads/";
+        private String t11 = "technet.microsoft.com";
+        private String t12 = "support.microsoft.com";
+        private String t13 = "msdn.microsoft.com";
+
+        private String t14 = "www.redhat.com";
+        private String t15 = "www.redhat.com/docs/manuals/enterprise/";
+        private String t16 = "www.redhat.com/docs/manuals/linux/";
+        private String t17 = "kbase.redhat.com/faq/";
+
+        private String e1 = "Basic:    deposit";
+        private String e2 = "Phrase:    United States";
+        private String e3 = "OR:    fund  saving  cash";
+        private String e4 = "NOT:    stock  option  futures";
+        private String e5 = "Website:    citibank.com";
+        private String e6 = "File type:    .pdf";
+
+        /// <summary>
+        /// Each query part is reassigned on every build, either to text or to null, so no earlier
+        /// value survives.
+        /// </summary>
+        private String a0, a1, a2, a3, a4, a5, a6, a7, a8;
+        private StringBuilder h;
+
+        public Form1() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The site box starts as the bare ".com" template with the caret before it. It stays out
+        /// of the query until edited.
+        /// </summary>
+        private void Form1_Load(Object sender, EventArgs e) {
+            TW.Text = t5;
+            TW.SelectionStart = 0;
+        }
+
+        /// <summary>
+        /// KeyPreview is on, so these keys reach the form whatever control has focus.
+        /// </summary>
+        private void Form1_KeyDown(Object sender,KeyEventArgs e) {
+            // Duplicate keywords are added again. Selecting the box lets the next entry overwrite
+            // it.
+            if (TS.Focused == true && e.KeyCode == Keys.Return && !String.IsNullOrEmpty(TS.Text)) {
+                L1.Items.Add(TS.Text.Trim());
+                TS.SelectAll();
+            }
+            // Form1_DoubleClick repeats this build, so change both together.
+            if (e.Control == true && e.KeyCode == Keys.F) {
+                if (!String.IsNullOrEmpty(TP.Text)) {
+                    a0 = s1 + TP.Text.Trim() + s1;
+                } else
+                    a0 = null;
+                if (!String.IsNullOrEmpty(TO1.Text)) {
+                    a1 = s1 + TO1.Text.Trim() + s1;
+                } else
+                    a1 = null;
+                if (!String.IsNullOrEmpty(TO2.Text)) {
+                    a2 = s2 + s1 + TO2.Text.Trim() + s1;
+                } else
+                    a2 = null;
+                if (!String.IsNullOrEmpty(TO3.Text)) {
+                    a3 = s2 + s1 + TO3.Text.Trim() + s1;
+                } else
+                    a3 = null;
+                if (!String.IsNullOrEmpty(TN1.Text)) {
+                    a4 = s3 + TN1.Text.Trim();
+                } else
+                    a4 = null;
+                if (!String.IsNullOrEmpty(TN2.Text)) {
+                    a5 = s3 + TN2.Text.Trim();
+                } else
+                    a5 = null;
+                if (!String.IsNullOrEmpty(TN3.Text)) {
+                    a6 = s3 + TN3.Text.Trim();
+                } else
+                    a6 = null;
+                // The site is emitted only when it differs exactly from every template, so an
+                // untouched placeholder never becomes "site:".
+                if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrEmpty(TW.Text)) {
+                    a7 = s4 + TW.Text.Trim();
+                } else
+                    a7 = null;
+                // Index 0 is "All" and -1 is no selection; both mean no filetype filter.
+                if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
+                    a8 = null;
+                } else
+                    a8 = s5 + L2.Text.Trim();
+                // Both sp separators are always inserted. For example, "deposit", phrase "United
+                // States", OR "fund" and "saving", NOT "stock", site "citibank.com" and "PDF"
+                // give: deposit  "United States"  "fund" OR "saving" -stock  site:citibank.com
+                // filetype:PDF
+                h = new StringBuilder(TS.Text.Trim() + sp + a0 + sp + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8);
+                TA.Text = h.ToString();
+                // Focus and selection leave the result ready to copy.
+                TA.Focus();
+                TA.SelectAll();
+            }
+            // Ctrl+T toggles between the .com and .net templates; any other text resets to .com.
+            if (e.Control == true && e.KeyCode == Keys.T) {
+                if (TW.Text == t1) {
+                    TW.Text = t2;
+                    TW.SelectionStart = 4;
+                    TW.Focus();
+                } else {
+                    TW.Text = t1;
+                    TW.SelectionStart = 4;
+                    TW.Focus();
+                }
+            }
+            if (e.Control == true && e.KeyCode == Keys.E) {
+                if (TW.Text == t3) {
+                    TW.Text = t4;
+                    TW.SelectionStart = 4;
+                    TW.Focus();
+                } else {
+                    TW.Text = t3;
+                    TW.SelectionStart = 4;
+                    TW.Focus();
+                }
+            }
+            // Only these two suffix templates are swapped, and the caret is left where it falls.
+            if (e.Control == true && e.KeyCode == Keys.W) {
+                if (TW.Text == t5) {
+                    TW.Text = t6;
+                    TW.Focus();
+                } else {
+                    TW.Text = t5;
+                    TW.Focus();
+                }
+            }
+            if (e.Control == true && e.KeyCode == Keys.Q) {
+                TW.Text = t7;
+                TW.SelectionStart = 4;
+                TW.Focus();
+            }
+            // Alt shortcuts replace the site text outright. These values are not templates, so
+            // they are always emitted as "site:".
+            if (e.Alt == true && e.KeyCode == Keys.Oemtilde) {
+                TW.Text = t8;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D1) {
+                TW.Text = t9;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D2) {
+                TW.Text = t10;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D3) {
+                TW.Text = t11;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D4) {
+                TW.Text = t12;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D5) {
+                TW.Text = t13;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D6) {
+                TW.Text = t14;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D7) {
+                TW.Text = t15;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D8) {
+                TW.Text = t16;
+            }
+            if (e.Alt == true && e.KeyCode == Keys.D9) {
+                TW.Text = t17;
+            }
+            // This runs even while a text box has focus, removing the selected saved keyword.
+            if (e.KeyCode == Keys.Delete) {
+                L1.Items.Remove(L1.SelectedItem);
+            }
+            // Each box selects its own text only while it holds focus.
+            if (e.Control == true && e.KeyCode == Keys.A) {
+                if (TS.Focused == true) {
+                    TS.SelectAll();
+                }
+                if (TA.Focused == true) {
+                    TA.SelectAll();
+                }
+                if (TP.Focused == true) {
+                    TP.SelectAll();
+                }
+                if (TO1.Focused == true) {
+                    TO1.SelectAll();
+                }
+                if (TO2.Focused == true) {
+                    TO2.SelectAll();
+                }
+                if (TO3.Focused == true) {
+                    TO3.SelectAll();
+                }
+                if (TN1.Focused == true) {
+                    TN1.SelectAll();
+                }
+                if (TN2.Focused == true) {
+                    TN2.SelectAll();
+                }
+                if (TN3.Focused == true) {
+                    TN3.SelectAll();
+                }
+                if (TW.Focused == true) {
+                    TW.SelectAll();
+                }
+            }
+            if (e.Control == true && e.KeyCode == Keys.M) {
+                this.WindowState = FormWindowState.Minimized;
+            }
+        }
+
+        /// <summary>
+        /// L1.Text is the selected item's text, which replaces the keyword box.
+        /// </summary>
+        private void L1_DoubleClcik(Object sender, EventArgs e) {
+            TS.Text = L1.Text;
+        }
+
+        private void Form1_DoubleClick(Object sender, EventArgs e) {
+            if (!String.IsNullOrEmpty(TP.Text)) {
+                a0 = s1 + TP.Text.Trim() + s1;
+            } else
+                a0 = null;
+            if (!String.IsNullOrEmpty(TO1.Text)) {
+                a1 = s1 + TO1.Text.Trim() + s1;
+            } else
+                a1 = null;
+            if (!String.IsNullOrEmpty(TO2.Text)) {
+                a2 = s2 + s1 + TO2.Text.Trim() + s1;
+            } else
+                a2 = null;
+            if (!String.IsNullOrEmpty(TO3.Text)) {
+                a3 = s2 + s1 + TO3.Text.Trim() + s1;
+            } else
+                a3 = null;
+            if (!String.IsNullOrEmpty(TN1.Text)) {
+                a4 = s3 + TN1.Text.Trim();
+            } else
+                a4 = null;
+            if (!String.IsNullOrEmpty(TN2.Text)) {
+                a5 = s3 + TN2.Text.Trim();
+            } else
+                a5 = null;
+            if (!String.IsNullOrEmpty(TN3.Text)) {
+                a6 = s3 + TN3.Text.Trim();
+            } else
+                a6 = null;
+            if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrEmpty(TW.Text)) {
+                a7 = s4 + TW.Text.Trim();
+            } else
+                a7 = null;
+            if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
+                a8 = null;
+            } else
+                a8 = s5 + L2.Text.Trim();
+            h = new StringBuilder(TS.Text.Trim()+sp+a0+sp+a1+a2+a3+a4+a5+a6+a7+a8);
+            TA.Text = h.ToString();
+            TA.Focus();
+            TA.SelectAll();
+        }
+
+        /// <summary>
+        /// Entering a field shows an example of its input in the title bar.
+        /// </summary>
+        private void TS_Enter(Object sender,EventArgs e) {
+            this.Text = e1;
+        }
+
+        private void TP_Enter(Object sender, EventArgs e) {
+            this.Text = e2;
+        }
+
+        private void TO1_Enter(Object sender, EventArgs e) {
+            this.Text = e3;
+        }
+
+        private void TO2_Enter(Object sender, EventArgs e) {
+            this.Text = e3;
+        }
+
+        private void TO3_Enter(Object sender, EventArgs e) {
+            this.Text = e3;
+        }
+
+        private void TN1_Enter(Object sender, EventArgs e) {
+            this.Text = e4;
+        }
+
+        private void TN2_Enter(Object sender, EventArgs e) {
+            this.Text = e4;
+        }
+
+        private void TN3_Enter(Object sender, EventArgs e) {
+            this.Text = e4;
+        }
+
+        private void TW_Enter(Object sender, EventArgs e) {
+            this.Text = e5;
+        }
+
+        private void L2_Enter(Object sender, EventArgs e) {
+            this.Text = e6;
+        }
+    }
+}
