@@ -19,10 +19,10 @@ namespace CESearch {
         /// The caret is placed at index 4, between the two dots, so the typed domain lands inside
         /// the template.
         /// </summary>
-        private String t1 = "www.." + ".com";
-        private String t2 = "www.." + ".net";
-        private String t3 = "www.." + ".org";
-        private String t4 = "www.." + ".gov";
+        private String t1 = "www." + ".com";
+        private String t2 = "www." + ".net";
+        private String t3 = "www." + ".org";
+        private String t4 = "www." + ".gov";
 
         private String t5 = ".com";
         private String t6 = ".net";
