@@ -73,43 +73,43 @@ namespace CESearch {
         private void Form1_KeyDown(Object sender,KeyEventArgs e) {
             // Duplicate keywords are added again. Selecting the box lets the next entry overwrite
             // it.
-            if (TS.Focused == true && e.KeyCode == Keys.Return && !String.IsNullOrEmpty(TS.Text)) {
+            if (TS.Focused == true && e.KeyCode == Keys.Return && !String.IsNullOrWhiteSpace(TS.Text)) {
                 L1.Items.Add(TS.Text.Trim());
                 TS.SelectAll();
             }
             // Form1_DoubleClick repeats this build, so change both together.
             if (e.Control == true && e.KeyCode == Keys.F) {
-                if (!String.IsNullOrEmpty(TP.Text)) {
+                if (!String.IsNullOrWhiteSpace(TP.Text)) {
                     a0 = s1 + TP.Text.Trim() + s1;
                 } else
                     a0 = null;
-                if (!String.IsNullOrEmpty(TO1.Text)) {
+                if (!String.IsNullOrWhiteSpace(TO1.Text)) {
                     a1 = s1 + TO1.Text.Trim() + s1;
                 } else
                     a1 = null;
-                if (!String.IsNullOrEmpty(TO2.Text)) {
+                if (!String.IsNullOrWhiteSpace(TO2.Text)) {
                     a2 = s2 + s1 + TO2.Text.Trim() + s1;
                 } else
                     a2 = null;
-                if (!String.IsNullOrEmpty(TO3.Text)) {
+                if (!String.IsNullOrWhiteSpace(TO3.Text)) {
                     a3 = s2 + s1 + TO3.Text.Trim() + s1;
                 } else
                     a3 = null;
-                if (!String.IsNullOrEmpty(TN1.Text)) {
+                if (!String.IsNullOrWhiteSpace(TN1.Text)) {
                     a4 = s3 + TN1.Text.Trim();
                 } else
                     a4 = null;
-                if (!String.IsNullOrEmpty(TN2.Text)) {
+                if (!String.IsNullOrWhiteSpace(TN2.Text)) {
                     a5 = s3 + TN2.Text.Trim();
                 } else
                     a5 = null;
-                if (!String.IsNullOrEmpty(TN3.Text)) {
+                if (!String.IsNullOrWhiteSpace(TN3.Text)) {
                     a6 = s3 + TN3.Text.Trim();
                 } else
                     a6 = null;
                 // The site is emitted only when it differs exactly from every template, so an
                 // untouched placeholder never becomes "site:".
-                if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrEmpty(TW.Text)) {
+                if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
                     a7 = s4 + TW.Text.Trim();
                 } else
                     a7 = null;
@@ -198,8 +198,8 @@ namespace CESearch {
             if (e.Alt == true && e.KeyCode == Keys.D9) {
                 TW.Text = t17;
             }
-            // This runs even while a text box has focus, removing the selected saved keyword.
-            if (e.KeyCode == Keys.Delete) {
+            // Only while the saved keyword list has focus, so Delete in a text box edits its text.
+            if (L1.Focused == true && e.KeyCode == Keys.Delete) {
                 L1.Items.Remove(L1.SelectedItem);
             }
             // Each box selects its own text only while it holds focus.
@@ -248,35 +248,35 @@ namespace CESearch {
         }
 
         private void Form1_DoubleClick(Object sender, EventArgs e) {
-            if (!String.IsNullOrEmpty(TP.Text)) {
+            if (!String.IsNullOrWhiteSpace(TP.Text)) {
                 a0 = s1 + TP.Text.Trim() + s1;
             } else
                 a0 = null;
-            if (!String.IsNullOrEmpty(TO1.Text)) {
+            if (!String.IsNullOrWhiteSpace(TO1.Text)) {
                 a1 = s1 + TO1.Text.Trim() + s1;
             } else
                 a1 = null;
-            if (!String.IsNullOrEmpty(TO2.Text)) {
+            if (!String.IsNullOrWhiteSpace(TO2.Text)) {
                 a2 = s2 + s1 + TO2.Text.Trim() + s1;
             } else
                 a2 = null;
-            if (!String.IsNullOrEmpty(TO3.Text)) {
+            if (!String.IsNullOrWhiteSpace(TO3.Text)) {
                 a3 = s2 + s1 + TO3.Text.Trim() + s1;
             } else
                 a3 = null;
-            if (!String.IsNullOrEmpty(TN1.Text)) {
+            if (!String.IsNullOrWhiteSpace(TN1.Text)) {
                 a4 = s3 + TN1.Text.Trim();
             } else
                 a4 = null;
-            if (!String.IsNullOrEmpty(TN2.Text)) {
+            if (!String.IsNullOrWhiteSpace(TN2.Text)) {
                 a5 = s3 + TN2.Text.Trim();
             } else
                 a5 = null;
-            if (!String.IsNullOrEmpty(TN3.Text)) {
+            if (!String.IsNullOrWhiteSpace(TN3.Text)) {
                 a6 = s3 + TN3.Text.Trim();
             } else
                 a6 = null;
-            if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrEmpty(TW.Text)) {
+            if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
                 a7 = s4 + TW.Text.Trim();
             } else
                 a7 = null;

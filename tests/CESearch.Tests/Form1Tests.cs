@@ -61,8 +61,10 @@ namespace CESearch.Tests {
                     Key(f, Keys.Return);
                     Assert.Equal(word.Length, ts.SelectionLength);
                 }
-                ts.Text = "";
-                Key(f, Keys.Return);
+                foreach (String blank in new[] { "", "   " }) {
+                    ts.Text = blank;
+                    Key(f, Keys.Return);
+                }
                 Assert.Equal(new[] { "deposit", "bank" }, l1.Items.Cast<String>());
             }
         }
@@ -79,11 +81,15 @@ namespace CESearch.Tests {
         }
 
         [Fact]
-        public void DeleteRemovesSelectedKeyword() {
+        public void DeleteRemovesSelectedKeywordOnlyFromTheFocusedList() {
             using (Form1 f = Shown()) {
                 ListBox l1 = Get<ListBox>(f, "L1");
                 l1.Items.AddRange(new Object[] { "deposit", "bank" });
                 l1.SelectedIndex = 0;
+                Focus(Box(f, "TP"));
+                Key(f, Keys.Delete);
+                Assert.Equal(2, l1.Items.Count);
+                Focus(l1);
                 Key(f, Keys.Delete);
                 Assert.Equal(new[] { "bank" }, l1.Items.Cast<String>());
             }
@@ -120,12 +126,17 @@ namespace CESearch.Tests {
                 Box(f, "TS").Text = "deposit";
                 Box(f, "TO3").Text = "cash";
                 Box(f, "TN3").Text = "futures";
+                foreach (String name in new[] { "TP", "TO1", "TO2", "TN1", "TN2" }) {
+                    Box(f, name).Text = "   ";
+                }
                 ListBox l2 = Get<ListBox>(f, "L2");
                 foreach (int index in new[] { -1, 0 }) {
                     l2.SelectedIndex = index;
-                    foreach (String template in new[] { ".com", ".net", "www.", "www..com", "www..net", "www..org", "www..gov", "" }) {
+                    foreach (String template in new[] { ".com", ".net", "www.", "www..com", "www..net", "www..org", "www..gov", "", "   " }) {
                         Box(f, "TW").Text = template;
                         Key(f, Keys.Control | Keys.F);
+                        Assert.Equal("deposit     OR \"cash\" -futures", Box(f, "TA").Text);
+                        DoubleClick(f);
                         Assert.Equal("deposit     OR \"cash\" -futures", Box(f, "TA").Text);
                     }
                 }
