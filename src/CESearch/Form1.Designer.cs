@@ -54,7 +54,7 @@ namespace CESearch {
             this.L1.Size = new System.Drawing.Size(310, 150);
             this.L1.TabIndex = 1;
             this.L1.TabStop = false;
-            this.L1.DoubleClick += new System.EventHandler(this.L1_DoubleClcik);
+            this.L1.DoubleClick += new System.EventHandler(this.L1_DoubleClick);
             // 
             // TA
             // 

@@ -243,7 +243,7 @@ namespace CESearch {
         /// <summary>
         /// L1.Text is the selected item's text, which replaces the keyword box.
         /// </summary>
-        private void L1_DoubleClcik(Object sender, EventArgs e) {
+        private void L1_DoubleClick(Object sender, EventArgs e) {
             TS.Text = L1.Text;
         }
 
