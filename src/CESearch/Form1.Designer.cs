@@ -10,7 +10,7 @@ namespace CESearch {
             base.Dispose(disposing);
         }
 
-		#region  Windows     
+        #region Windows Form Designer generated code
 
         private void InitializeComponent() {
             this.TS = new System.Windows.Forms.TextBox();
@@ -253,7 +253,7 @@ namespace CESearch {
 
         }
 
-		#endregion
+        #endregion
 
         private System.Windows.Forms.TextBox TS;
         private System.Windows.Forms.ListBox L1;
