@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 
 namespace CESearch {
@@ -52,7 +51,6 @@ namespace CESearch {
         /// value survives.
         /// </summary>
         private String a0, a1, a2, a3, a4, a5, a6, a7, a8;
-        private StringBuilder h;
 
         public Form1() {
             InitializeComponent();
@@ -122,8 +120,7 @@ namespace CESearch {
                 // States", OR "fund" and "saving", NOT "stock", site "citibank.com" and "PDF"
                 // give: deposit  "United States"  "fund" OR "saving" -stock  site:citibank.com
                 // filetype:PDF
-                h = new StringBuilder(TS.Text.Trim() + sp + a0 + sp + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8);
-                TA.Text = h.ToString();
+                TA.Text = TS.Text.Trim() + sp + a0 + sp + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8;
                 // Focus and selection leave the result ready to copy.
                 TA.Focus();
                 TA.SelectAll();
@@ -284,8 +281,7 @@ namespace CESearch {
                 a8 = null;
             } else
                 a8 = s5 + L2.Text.Trim();
-            h = new StringBuilder(TS.Text.Trim()+sp+a0+sp+a1+a2+a3+a4+a5+a6+a7+a8);
-            TA.Text = h.ToString();
+            TA.Text = TS.Text.Trim()+sp+a0+sp+a1+a2+a3+a4+a5+a6+a7+a8;
             TA.Focus();
             TA.SelectAll();
         }
