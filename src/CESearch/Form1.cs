@@ -7,12 +7,12 @@ namespace CESearch {
         /// <summary>
         /// Null parts concatenate as empty, so a field left blank adds nothing to the query.
         /// </summary>
-        private String s1 = "\"";
-        private String s2 = " OR ";
-        private String s3 = " -";
-        private String s4 = "  site:";
-        private String s5 = "  filetype:";
-        private String sp = "  ";
+        private String quote = "\"";
+        private String orOperator = " OR ";
+        private String notOperator = " -";
+        private String sitePrefix = "  site:";
+        private String fileTypePrefix = "  filetype:";
+        private String separator = "  ";
 
         /// <summary>
         /// The caret is placed at index 4, between the two dots, so the typed domain lands inside
@@ -78,49 +78,49 @@ namespace CESearch {
             // Form1_DoubleClick repeats this build, so change both together.
             if (e.Control == true && e.KeyCode == Keys.F) {
                 if (!String.IsNullOrWhiteSpace(TP.Text)) {
-                    a0 = s1 + TP.Text.Trim() + s1;
+                    a0 = quote + TP.Text.Trim() + quote;
                 } else
                     a0 = null;
                 if (!String.IsNullOrWhiteSpace(TO1.Text)) {
-                    a1 = s1 + TO1.Text.Trim() + s1;
+                    a1 = quote + TO1.Text.Trim() + quote;
                 } else
                     a1 = null;
                 if (!String.IsNullOrWhiteSpace(TO2.Text)) {
-                    a2 = s2 + s1 + TO2.Text.Trim() + s1;
+                    a2 = orOperator + quote + TO2.Text.Trim() + quote;
                 } else
                     a2 = null;
                 if (!String.IsNullOrWhiteSpace(TO3.Text)) {
-                    a3 = s2 + s1 + TO3.Text.Trim() + s1;
+                    a3 = orOperator + quote + TO3.Text.Trim() + quote;
                 } else
                     a3 = null;
                 if (!String.IsNullOrWhiteSpace(TN1.Text)) {
-                    a4 = s3 + TN1.Text.Trim();
+                    a4 = notOperator + TN1.Text.Trim();
                 } else
                     a4 = null;
                 if (!String.IsNullOrWhiteSpace(TN2.Text)) {
-                    a5 = s3 + TN2.Text.Trim();
+                    a5 = notOperator + TN2.Text.Trim();
                 } else
                     a5 = null;
                 if (!String.IsNullOrWhiteSpace(TN3.Text)) {
-                    a6 = s3 + TN3.Text.Trim();
+                    a6 = notOperator + TN3.Text.Trim();
                 } else
                     a6 = null;
                 // The site is emitted only when it differs exactly from every template, so an
                 // untouched placeholder never becomes "site:".
                 if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
-                    a7 = s4 + TW.Text.Trim();
+                    a7 = sitePrefix + TW.Text.Trim();
                 } else
                     a7 = null;
                 // Index 0 is "All" and -1 is no selection; both mean no filetype filter.
                 if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
                     a8 = null;
                 } else
-                    a8 = s5 + L2.Text.Trim();
-                // Both sp separators are always inserted. For example, "deposit", phrase "United
+                    a8 = fileTypePrefix + L2.Text.Trim();
+                // Both separators are always inserted. For example, "deposit", phrase "United
                 // States", OR "fund" and "saving", NOT "stock", site "citibank.com" and "PDF"
                 // give: deposit  "United States"  "fund" OR "saving" -stock  site:citibank.com
                 // filetype:PDF
-                TA.Text = TS.Text.Trim() + sp + a0 + sp + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8;
+                TA.Text = TS.Text.Trim() + separator + a0 + separator + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8;
                 // Focus and selection leave the result ready to copy.
                 TA.Focus();
                 TA.SelectAll();
@@ -246,42 +246,42 @@ namespace CESearch {
 
         private void Form1_DoubleClick(Object sender, EventArgs e) {
             if (!String.IsNullOrWhiteSpace(TP.Text)) {
-                a0 = s1 + TP.Text.Trim() + s1;
+                a0 = quote + TP.Text.Trim() + quote;
             } else
                 a0 = null;
             if (!String.IsNullOrWhiteSpace(TO1.Text)) {
-                a1 = s1 + TO1.Text.Trim() + s1;
+                a1 = quote + TO1.Text.Trim() + quote;
             } else
                 a1 = null;
             if (!String.IsNullOrWhiteSpace(TO2.Text)) {
-                a2 = s2 + s1 + TO2.Text.Trim() + s1;
+                a2 = orOperator + quote + TO2.Text.Trim() + quote;
             } else
                 a2 = null;
             if (!String.IsNullOrWhiteSpace(TO3.Text)) {
-                a3 = s2 + s1 + TO3.Text.Trim() + s1;
+                a3 = orOperator + quote + TO3.Text.Trim() + quote;
             } else
                 a3 = null;
             if (!String.IsNullOrWhiteSpace(TN1.Text)) {
-                a4 = s3 + TN1.Text.Trim();
+                a4 = notOperator + TN1.Text.Trim();
             } else
                 a4 = null;
             if (!String.IsNullOrWhiteSpace(TN2.Text)) {
-                a5 = s3 + TN2.Text.Trim();
+                a5 = notOperator + TN2.Text.Trim();
             } else
                 a5 = null;
             if (!String.IsNullOrWhiteSpace(TN3.Text)) {
-                a6 = s3 + TN3.Text.Trim();
+                a6 = notOperator + TN3.Text.Trim();
             } else
                 a6 = null;
             if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
-                a7 = s4 + TW.Text.Trim();
+                a7 = sitePrefix + TW.Text.Trim();
             } else
                 a7 = null;
             if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
                 a8 = null;
             } else
-                a8 = s5 + L2.Text.Trim();
-            TA.Text = TS.Text.Trim()+sp+a0+sp+a1+a2+a3+a4+a5+a6+a7+a8;
+                a8 = fileTypePrefix + L2.Text.Trim();
+            TA.Text = TS.Text.Trim()+separator+a0+separator+a1+a2+a3+a4+a5+a6+a7+a8;
             TA.Focus();
             TA.SelectAll();
         }
