@@ -18,26 +18,26 @@ namespace CESearch {
         /// The caret is placed at index 4, between the two dots, so the typed domain lands inside
         /// the template.
         /// </summary>
-        private String t1 = "www." + ".com";
-        private String t2 = "www." + ".net";
-        private String t3 = "www." + ".org";
-        private String t4 = "www." + ".gov";
+        private String wwwComTemplate = "www." + ".com";
+        private String wwwNetTemplate = "www." + ".net";
+        private String wwwOrgTemplate = "www." + ".org";
+        private String wwwGovTemplate = "www." + ".gov";
 
-        private String t5 = ".com";
-        private String t6 = ".net";
-        private String t7 = "www.";
-        private String t8 = "en.wikipedia.org";
+        private String comTemplate = ".com";
+        private String netTemplate = ".net";
+        private String wwwTemplate = "www.";
+        private String wikipediaSite = "en.wikipedia.org";
 
-        private String t9 = "microsoft.com";
-        private String t10 = "www.microsoft.com/downloads/";
-        private String t11 = "technet.microsoft.com";
-        private String t12 = "support.microsoft.com";
-        private String t13 = "msdn.microsoft.com";
+        private String microsoftSite = "microsoft.com";
+        private String microsoftDownloadsSite = "www.microsoft.com/downloads/";
+        private String technetSite = "technet.microsoft.com";
+        private String microsoftSupportSite = "support.microsoft.com";
+        private String msdnSite = "msdn.microsoft.com";
 
-        private String t14 = "www.redhat.com";
-        private String t15 = "www.redhat.com/docs/manuals/enterprise/";
-        private String t16 = "www.redhat.com/docs/manuals/linux/";
-        private String t17 = "kbase.redhat.com/faq/";
+        private String redhatSite = "www.redhat.com";
+        private String redhatEnterpriseManualsSite = "www.redhat.com/docs/manuals/enterprise/";
+        private String redhatLinuxManualsSite = "www.redhat.com/docs/manuals/linux/";
+        private String redhatKbaseSite = "kbase.redhat.com/faq/";
 
         private String e1 = "Basic:    deposit";
         private String e2 = "Phrase:    United States";
@@ -61,7 +61,7 @@ namespace CESearch {
         /// of the query until edited.
         /// </summary>
         private void Form1_Load(Object sender, EventArgs e) {
-            TW.Text = t5;
+            TW.Text = comTemplate;
             TW.SelectionStart = 0;
         }
 
@@ -107,7 +107,7 @@ namespace CESearch {
                     a6 = null;
                 // The site is emitted only when it differs exactly from every template, so an
                 // untouched placeholder never becomes "site:".
-                if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
+                if (TW.Text != wwwComTemplate && TW.Text != wwwNetTemplate && TW.Text != wwwOrgTemplate && TW.Text != wwwGovTemplate && TW.Text != comTemplate && TW.Text != netTemplate && TW.Text != wwwTemplate && !String.IsNullOrWhiteSpace(TW.Text)) {
                     a7 = sitePrefix + TW.Text.Trim();
                 } else
                     a7 = null;
@@ -127,73 +127,73 @@ namespace CESearch {
             }
             // Ctrl+T toggles between the .com and .net templates; any other text resets to .com.
             if (e.Control == true && e.KeyCode == Keys.T) {
-                if (TW.Text == t1) {
-                    TW.Text = t2;
+                if (TW.Text == wwwComTemplate) {
+                    TW.Text = wwwNetTemplate;
                     TW.SelectionStart = 4;
                     TW.Focus();
                 } else {
-                    TW.Text = t1;
+                    TW.Text = wwwComTemplate;
                     TW.SelectionStart = 4;
                     TW.Focus();
                 }
             }
             if (e.Control == true && e.KeyCode == Keys.E) {
-                if (TW.Text == t3) {
-                    TW.Text = t4;
+                if (TW.Text == wwwOrgTemplate) {
+                    TW.Text = wwwGovTemplate;
                     TW.SelectionStart = 4;
                     TW.Focus();
                 } else {
-                    TW.Text = t3;
+                    TW.Text = wwwOrgTemplate;
                     TW.SelectionStart = 4;
                     TW.Focus();
                 }
             }
             // Only these two suffix templates are swapped, and the caret is left where it falls.
             if (e.Control == true && e.KeyCode == Keys.W) {
-                if (TW.Text == t5) {
-                    TW.Text = t6;
+                if (TW.Text == comTemplate) {
+                    TW.Text = netTemplate;
                     TW.Focus();
                 } else {
-                    TW.Text = t5;
+                    TW.Text = comTemplate;
                     TW.Focus();
                 }
             }
             if (e.Control == true && e.KeyCode == Keys.Q) {
-                TW.Text = t7;
+                TW.Text = wwwTemplate;
                 TW.SelectionStart = 4;
                 TW.Focus();
             }
             // Alt shortcuts replace the site text outright. These values are not templates, so
             // they are always emitted as "site:".
             if (e.Alt == true && e.KeyCode == Keys.Oemtilde) {
-                TW.Text = t8;
+                TW.Text = wikipediaSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D1) {
-                TW.Text = t9;
+                TW.Text = microsoftSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D2) {
-                TW.Text = t10;
+                TW.Text = microsoftDownloadsSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D3) {
-                TW.Text = t11;
+                TW.Text = technetSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D4) {
-                TW.Text = t12;
+                TW.Text = microsoftSupportSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D5) {
-                TW.Text = t13;
+                TW.Text = msdnSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D6) {
-                TW.Text = t14;
+                TW.Text = redhatSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D7) {
-                TW.Text = t15;
+                TW.Text = redhatEnterpriseManualsSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D8) {
-                TW.Text = t16;
+                TW.Text = redhatLinuxManualsSite;
             }
             if (e.Alt == true && e.KeyCode == Keys.D9) {
-                TW.Text = t17;
+                TW.Text = redhatKbaseSite;
             }
             // Only while the saved keyword list has focus, so Delete in a text box edits its text.
             if (L1.Focused == true && e.KeyCode == Keys.Delete) {
@@ -273,7 +273,7 @@ namespace CESearch {
                 a6 = notOperator + TN3.Text.Trim();
             } else
                 a6 = null;
-            if (TW.Text != t1 && TW.Text != t2 && TW.Text != t3 && TW.Text != t4 && TW.Text != t5 && TW.Text != t6 && TW.Text != t7 && !String.IsNullOrWhiteSpace(TW.Text)) {
+            if (TW.Text != wwwComTemplate && TW.Text != wwwNetTemplate && TW.Text != wwwOrgTemplate && TW.Text != wwwGovTemplate && TW.Text != comTemplate && TW.Text != netTemplate && TW.Text != wwwTemplate && !String.IsNullOrWhiteSpace(TW.Text)) {
                 a7 = sitePrefix + TW.Text.Trim();
             } else
                 a7 = null;
