@@ -39,12 +39,12 @@ namespace CESearch {
         private String redhatLinuxManualsSite = "www.redhat.com/docs/manuals/linux/";
         private String redhatKbaseSite = "kbase.redhat.com/faq/";
 
-        private String e1 = "Basic:    deposit";
-        private String e2 = "Phrase:    United States";
-        private String e3 = "OR:    fund  saving  cash";
-        private String e4 = "NOT:    stock  option  futures";
-        private String e5 = "Website:    citibank.com";
-        private String e6 = "File type:    .pdf";
+        private String keywordExample = "Basic:    deposit";
+        private String phraseExample = "Phrase:    United States";
+        private String orExample = "OR:    fund  saving  cash";
+        private String notExample = "NOT:    stock  option  futures";
+        private String siteExample = "Website:    citibank.com";
+        private String fileTypeExample = "File type:    .pdf";
 
         /// <summary>
         /// Each query part is reassigned on every build, either to text or to null, so no earlier
@@ -290,43 +290,43 @@ namespace CESearch {
         /// Entering a field shows an example of its input in the title bar.
         /// </summary>
         private void TS_Enter(Object sender,EventArgs e) {
-            this.Text = e1;
+            this.Text = keywordExample;
         }
 
         private void TP_Enter(Object sender, EventArgs e) {
-            this.Text = e2;
+            this.Text = phraseExample;
         }
 
         private void TO1_Enter(Object sender, EventArgs e) {
-            this.Text = e3;
+            this.Text = orExample;
         }
 
         private void TO2_Enter(Object sender, EventArgs e) {
-            this.Text = e3;
+            this.Text = orExample;
         }
 
         private void TO3_Enter(Object sender, EventArgs e) {
-            this.Text = e3;
+            this.Text = orExample;
         }
 
         private void TN1_Enter(Object sender, EventArgs e) {
-            this.Text = e4;
+            this.Text = notExample;
         }
 
         private void TN2_Enter(Object sender, EventArgs e) {
-            this.Text = e4;
+            this.Text = notExample;
         }
 
         private void TN3_Enter(Object sender, EventArgs e) {
-            this.Text = e4;
+            this.Text = notExample;
         }
 
         private void TW_Enter(Object sender, EventArgs e) {
-            this.Text = e5;
+            this.Text = siteExample;
         }
 
         private void L2_Enter(Object sender, EventArgs e) {
-            this.Text = e6;
+            this.Text = fileTypeExample;
         }
     }
 }
