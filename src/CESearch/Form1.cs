@@ -50,7 +50,7 @@ namespace CESearch {
         /// Each query part is reassigned on every build, either to text or to null, so no earlier
         /// value survives.
         /// </summary>
-        private String a0, a1, a2, a3, a4, a5, a6, a7, a8;
+        private String phrasePart, orPart1, orPart2, orPart3, notPart1, notPart2, notPart3, sitePart, fileTypePart;
 
         public Form1() {
             InitializeComponent();
@@ -78,49 +78,49 @@ namespace CESearch {
             // Form1_DoubleClick repeats this build, so change both together.
             if (e.Control == true && e.KeyCode == Keys.F) {
                 if (!String.IsNullOrWhiteSpace(TP.Text)) {
-                    a0 = quote + TP.Text.Trim() + quote;
+                    phrasePart = quote + TP.Text.Trim() + quote;
                 } else
-                    a0 = null;
+                    phrasePart = null;
                 if (!String.IsNullOrWhiteSpace(TO1.Text)) {
-                    a1 = quote + TO1.Text.Trim() + quote;
+                    orPart1 = quote + TO1.Text.Trim() + quote;
                 } else
-                    a1 = null;
+                    orPart1 = null;
                 if (!String.IsNullOrWhiteSpace(TO2.Text)) {
-                    a2 = orOperator + quote + TO2.Text.Trim() + quote;
+                    orPart2 = orOperator + quote + TO2.Text.Trim() + quote;
                 } else
-                    a2 = null;
+                    orPart2 = null;
                 if (!String.IsNullOrWhiteSpace(TO3.Text)) {
-                    a3 = orOperator + quote + TO3.Text.Trim() + quote;
+                    orPart3 = orOperator + quote + TO3.Text.Trim() + quote;
                 } else
-                    a3 = null;
+                    orPart3 = null;
                 if (!String.IsNullOrWhiteSpace(TN1.Text)) {
-                    a4 = notOperator + TN1.Text.Trim();
+                    notPart1 = notOperator + TN1.Text.Trim();
                 } else
-                    a4 = null;
+                    notPart1 = null;
                 if (!String.IsNullOrWhiteSpace(TN2.Text)) {
-                    a5 = notOperator + TN2.Text.Trim();
+                    notPart2 = notOperator + TN2.Text.Trim();
                 } else
-                    a5 = null;
+                    notPart2 = null;
                 if (!String.IsNullOrWhiteSpace(TN3.Text)) {
-                    a6 = notOperator + TN3.Text.Trim();
+                    notPart3 = notOperator + TN3.Text.Trim();
                 } else
-                    a6 = null;
+                    notPart3 = null;
                 // The site is emitted only when it differs exactly from every template, so an
                 // untouched placeholder never becomes "site:".
                 if (TW.Text != wwwComTemplate && TW.Text != wwwNetTemplate && TW.Text != wwwOrgTemplate && TW.Text != wwwGovTemplate && TW.Text != comTemplate && TW.Text != netTemplate && TW.Text != wwwTemplate && !String.IsNullOrWhiteSpace(TW.Text)) {
-                    a7 = sitePrefix + TW.Text.Trim();
+                    sitePart = sitePrefix + TW.Text.Trim();
                 } else
-                    a7 = null;
+                    sitePart = null;
                 // Index 0 is "All" and -1 is no selection; both mean no filetype filter.
                 if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
-                    a8 = null;
+                    fileTypePart = null;
                 } else
-                    a8 = fileTypePrefix + L2.Text.Trim();
+                    fileTypePart = fileTypePrefix + L2.Text.Trim();
                 // Both separators are always inserted. For example, "deposit", phrase "United
                 // States", OR "fund" and "saving", NOT "stock", site "citibank.com" and "PDF"
                 // give: deposit  "United States"  "fund" OR "saving" -stock  site:citibank.com
                 // filetype:PDF
-                TA.Text = TS.Text.Trim() + separator + a0 + separator + a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8;
+                TA.Text = TS.Text.Trim() + separator + phrasePart + separator + orPart1 + orPart2 + orPart3 + notPart1 + notPart2 + notPart3 + sitePart + fileTypePart;
                 // Focus and selection leave the result ready to copy.
                 TA.Focus();
                 TA.SelectAll();
@@ -246,42 +246,42 @@ namespace CESearch {
 
         private void Form1_DoubleClick(Object sender, EventArgs e) {
             if (!String.IsNullOrWhiteSpace(TP.Text)) {
-                a0 = quote + TP.Text.Trim() + quote;
+                phrasePart = quote + TP.Text.Trim() + quote;
             } else
-                a0 = null;
+                phrasePart = null;
             if (!String.IsNullOrWhiteSpace(TO1.Text)) {
-                a1 = quote + TO1.Text.Trim() + quote;
+                orPart1 = quote + TO1.Text.Trim() + quote;
             } else
-                a1 = null;
+                orPart1 = null;
             if (!String.IsNullOrWhiteSpace(TO2.Text)) {
-                a2 = orOperator + quote + TO2.Text.Trim() + quote;
+                orPart2 = orOperator + quote + TO2.Text.Trim() + quote;
             } else
-                a2 = null;
+                orPart2 = null;
             if (!String.IsNullOrWhiteSpace(TO3.Text)) {
-                a3 = orOperator + quote + TO3.Text.Trim() + quote;
+                orPart3 = orOperator + quote + TO3.Text.Trim() + quote;
             } else
-                a3 = null;
+                orPart3 = null;
             if (!String.IsNullOrWhiteSpace(TN1.Text)) {
-                a4 = notOperator + TN1.Text.Trim();
+                notPart1 = notOperator + TN1.Text.Trim();
             } else
-                a4 = null;
+                notPart1 = null;
             if (!String.IsNullOrWhiteSpace(TN2.Text)) {
-                a5 = notOperator + TN2.Text.Trim();
+                notPart2 = notOperator + TN2.Text.Trim();
             } else
-                a5 = null;
+                notPart2 = null;
             if (!String.IsNullOrWhiteSpace(TN3.Text)) {
-                a6 = notOperator + TN3.Text.Trim();
+                notPart3 = notOperator + TN3.Text.Trim();
             } else
-                a6 = null;
+                notPart3 = null;
             if (TW.Text != wwwComTemplate && TW.Text != wwwNetTemplate && TW.Text != wwwOrgTemplate && TW.Text != wwwGovTemplate && TW.Text != comTemplate && TW.Text != netTemplate && TW.Text != wwwTemplate && !String.IsNullOrWhiteSpace(TW.Text)) {
-                a7 = sitePrefix + TW.Text.Trim();
+                sitePart = sitePrefix + TW.Text.Trim();
             } else
-                a7 = null;
+                sitePart = null;
             if (L2.SelectedIndex == 0 || L2.SelectedIndex == -1) {
-                a8 = null;
+                fileTypePart = null;
             } else
-                a8 = fileTypePrefix + L2.Text.Trim();
-            TA.Text = TS.Text.Trim()+separator+a0+separator+a1+a2+a3+a4+a5+a6+a7+a8;
+                fileTypePart = fileTypePrefix + L2.Text.Trim();
+            TA.Text = TS.Text.Trim()+separator+phrasePart+separator+orPart1+orPart2+orPart3+notPart1+notPart2+notPart3+sitePart+fileTypePart;
             TA.Focus();
             TA.SelectAll();
         }
