@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CESearch.Tests {
     /// <summary>
-    /// One test a job of JOBS.md, driving Form1 through the events that InitializeComponent wires.
+    /// One test for each thing the window does, driving Form1 through the events that InitializeComponent wires.
     /// </summary>
     public class Form1Tests {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
